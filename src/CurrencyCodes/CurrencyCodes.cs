@@ -8,7 +8,6 @@ namespace CurrencyCodes
 
         public CurrencyCodes()
         {
-            CurrCodes = new List<CurrencyCode>();
             CurrCodes = loadAll();
         }
         
